@@ -1,0 +1,1322 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Microsoft.VisualC;
+using System.Runtime.ConstrainedExecution;
+using PrineRia;
+
+#pragma warning disable 0436
+
+internal partial class Module1
+{
+    internal static bool nativeDllEntry()
+    {
+        // uint.MaxValue is the sentinel for no recorded reason. Any other value counts as an
+        // entry.
+        return (__native_dllmain_reason != uint.MaxValue) & true;
+    }
+
+    internal static bool dlmainAttach()
+    {
+        // 1 is DLL_PROCESS_ATTACH.
+        return (__native_dllmain_reason == 1u) & true;
+    }
+
+    internal static bool dllmainDetach()
+    {
+        // 0 is DLL_PROCESS_DETACH.
+        return (__native_dllmain_reason == 0u) & true;
+    }
+
+    internal static bool secondaryVcclrtDllEntry()
+    {
+        return (__native_vcclrit_reason != uint.MaxValue) & true;
+    }
+
+    internal static bool mixedDllEntry()
+    {
+        if (__native_dllmain_reason == uint.MaxValue)
+            return true;
+        if (__native_vcclrit_reason != uint.MaxValue)
+            return true;
+        // Thread attach (2) and thread detach (3) also return true. Only process attach and detach
+        // return false here.
+        return !dlmainAttach() && !dllmainDetach();
+    }
+
+    internal static unsafe int nativeRegisterForUnloadEvent(void* cookie)
+    {
+        GC.KeepAlive(int.MaxValue);
+        return 0;
+    }
+
+    internal static bool shouldCallRawRuntimeEntry()
+    {
+        // The second branch also requires native startup to be still __uninitialized, a state
+        // nativeUnregisterForUnloadEvent restores.
+        return (tu() && !sf)
+            || (tv() && !sh && (__native_startup_state == __enative_startup_state.__uninitialized));
+    }
+
+    internal static bool shouldSkipRawRuntimeEntry()
+    {
+        return sg;
+    }
+
+    internal static void resetNativeIRegionPtr()
+    {
+        rx = 0;
+    }
+
+    internal static void resetInDllMainOnSecondaryVcclrtStartup()
+    {
+        rn = 0;
+    }
+
+    internal static void resetInDllMainOnAppExit()
+    {
+        rs = false;
+    }
+
+    internal static void resetCppDataLanguageSupport()
+    {
+        sa = e.Progress.State.NotStarted;
+    }
+
+    internal static void resetCppRegisterForUnloadEvent()
+    {
+        rv = e.Progress.State.NotStarted;
+    }
+
+    internal static void resetCppExitMDomain()
+    {
+        sd = e.Progress.State.NotStarted;
+    }
+
+    internal static void resetCppInitializeMDomain()
+    {
+        rq = e.Progress.State.NotStarted;
+    }
+
+    internal static unsafe void initializeMDomainException(e.LanguageSupport* a)
+    {
+        resetMessage((h*)a,
+      "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        ty();
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void initializeMDomain(e.LanguageSupport* a)
+    {
+        resetMessage((h*)a,
+      "The C++ module failed to load during registration for the unload events.\n");
+        vs(new EventHandler(unloadEventStub));
+    }
+
+    internal static void callManDelDllMainHelper()
+    {
+        _app_exit_callback();
+    }
+
+    internal static unsafe int nativeUnregisterForUnloadEvent(void* cookie)
+    {
+        // _exit_callback runs before any flag is cleared. The method always returns 0.
+        _exit_callback();
+        sf = false;
+        if (sq)
+        {
+            _cexit();
+            // Resetting the state to __uninitialized lets the second branch of
+            // shouldCallRawRuntimeEntry succeed again. sq is cleared so _cexit cannot run twice.
+            __native_startup_state = __enative_startup_state.__uninitialized;
+            sq = false;
+        }
+        sh = false;
+        return 0;
+    }
+
+    /// <summary>
+    /// PrePrepareMethod and the reliability contract have this handler prepared ahead of time, so
+    /// it can run during unload without fresh JIT compilation.
+    /// </summary>
+    [PrePrepareMethod]
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    internal static void unloadEventStub(Object source, EventArgs arguments)
+    {
+        // Interlocked.Exchange lets only the first caller through, so a repeated unload
+        // notification, even on another thread, does nothing. rx must also be non-zero.
+        if (rx != 0 && Interlocked.Exchange(ref rn, 1) == 0)
+        {
+            // Only the caller that brings si to zero runs up(), and only after _app_exit_callback
+            // has returned.
+            bool mustCleanUp = (Interlocked.Decrement(ref si) == 0);
+
+            _app_exit_callback();
+
+            if (mustCleanUp)
+                up();
+        }
+    }
+
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    [DebuggerStepThrough]
+    internal static unsafe void cleanup(e.LanguageSupport* a, Exception innerException)
+    {
+        try
+        {
+            // The decrement happens before the callback, so the count drops even if
+            // callManDelDllMainHelper throws. In that case up() is skipped.
+            bool flag = Interlocked.Decrement(ref si) == 0;
+            callManDelDllMainHelper();
+            if (flag)
+                up();
+        }
+        catch (Exception e1)
+        {
+            vr(innerException, e1);
+        }
+        catch
+        {
+            vr(innerException, null);
+        }
+    }
+
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    [DebuggerStepThrough]
+    internal static unsafe void vcInitializeMDomain(e.LanguageSupport* a)
+    {
+        bool flag = false;
+        RuntimeHelpers.PrepareConstrainedRegions();
+        try
+        {
+            // The generic text is stored before um runs. getMessage reads whatever text the handle
+            // holds at the moment of failure, so vp always gets some message.
+            resetMessage((h*)a, "The C++ module failed to load.\n");
+            // The increment sits in the finally of a constrained region, so a thread abort cannot
+            // separate it from setting flag. cleanup decrements si only when flag shows the
+            // increment took place.
+            RuntimeHelpers.PrepareConstrainedRegions();
+            try { }
+            finally
+            {
+                Interlocked.Increment(ref si);
+                flag = true;
+            }
+            um(a);
+        }
+        catch (Exception e1)
+        {
+            // cleanup runs before vp, so si is rebalanced before the failure is reported.
+            if (flag)
+                cleanup(a, e1);
+            vp(getMessage((h*)a), e1);
+        }
+        catch
+        {
+            if (flag)
+                cleanup(a, null);
+            vp(getMessage((h*)a), null);
+        }
+    }
+
+    internal static unsafe e.LanguageSupport* createLanguageSupport(e.LanguageSupport* a)
+    {
+        createM((h*)a);
+        return a;
+    }
+
+    internal static unsafe void destroyLanguageSupport(e.LanguageSupport* a)
+    {
+        destroyM((h*)a);
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe h* createM(h* a)
+    {
+        // The GCHandle is created with no target, and resetMessage points it at a string later.
+        // The handle is kept as a 32-bit int in the first four bytes of a, so IntPtr.ToInt32
+        // throws OverflowException if the value does not fit.
+        IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(null));
+        *(int*)a = ptr.ToInt32();
+        return a;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void destroyM(h* a)
+    {
+        // Each handle from createM must be freed exactly once. The slot is zeroed afterwards.
+        // Converting a zero IntPtr to a GCHandle throws InvalidOperationException, so later
+        // message calls on this block fail.
+        IntPtr wrapper = new IntPtr(*(int*)a);
+        GCHandle handle = (GCHandle)wrapper;
+        handle.Free();
+        *(int*)a = 0;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe h* resetMessage(h* a, String t)
+    {
+        IntPtr wrapper = new IntPtr(*(int*)a);
+        GCHandle handle = (GCHandle)wrapper;
+        handle.Target = t;
+        return a;
+    }
+
+    internal static unsafe String getMessage(h* a)
+    {
+        IntPtr wrapper = new IntPtr(*(int*)a);
+        GCHandle handle = (GCHandle)wrapper;
+        // This returns null until resetMessage has stored a string, because createM gives the
+        // handle a null target.
+        return (String)handle.Target;
+    }
+
+    internal static unsafe void setExitMDomain()
+    {
+        _atexit_m_appdomain(&ve);
+    }
+
+    [DebuggerStepThrough]
+    internal static bool _initatexit_atexit_initialized()
+    {
+        // va() is read again after uz(), so the result reflects the state uz left.
+        if (!va())
+            uz();
+        return va();
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe int _initatexit_m()
+    {
+        bool x1 = true;
+        int x2 = 0;
+        if (_initatexit_atexit_initialized() == x1)
+        {
+            // 128 bytes hold 32 function pointers at 4 bytes each (32 * 4 = 128), matching sw.
+            // Begin equal to end means the list is empty.
+            IntPtr x = Marshal.AllocHGlobal(128);
+            sy = (delegate*<void>*)x.ToPointer();
+            sx = sy;
+            sw = (uint)32;
+            x2 = 1;
+        }
+        // This returns 1 only when the atexit setup reports initialized, otherwise 0.
+        return x2;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe int _initatexit_app_domain()
+    {
+        bool x1 = true;
+        if (_initatexit_atexit_initialized() == x1)
+        {
+            IntPtr x = Marshal.AllocHGlobal(128);
+            __onexitbegin_app_domain = (delegate*<void>*)x.ToPointer();
+            __onexitend_app_domain = __onexitbegin_app_domain;
+            __exit_list_size_app_domain = (uint)32;
+        }
+        // Unlike _initatexit_m, this returns 1 whether or not the list was allocated.
+        return (int)1;
+    }
+
+    /// <summary>
+    /// The slot is zeroed before vm runs. If vm stores nothing, getValueFromSafeArray reads the
+    /// slot as empty and returns null.
+    /// </summary>
+    [DebuggerStepThrough]
+    internal static unsafe void setValueToSafeArray(e.m* a, Object value)
+    {
+        *(uint*)a = 0;
+        vm(a, value);
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe ValueType getValueFromSafeArray(e.m* a)
+    {
+        uint w = *(uint*)a;
+        // A zero slot means no value was stored.
+        if (w != 0)
+        {
+            IntPtr wrapper = new IntPtr(w);
+            return (ValueType)GCHandle.FromIntPtr(wrapper);
+        }
+        return null;
+    }
+
+    [DebuggerStepThrough]
+    internal static ModuleHandle CurrentModuleHandle()
+    {
+        return typeof(e.ThisModule).Module.ModuleHandle;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe delegate*<void*> GetFunctionPointer(delegate*<void*> methodToken)
+    {
+        IntPtr pfn;
+        // The pointer value is taken as the metadata token of a method in this module and resolved
+        // to its native entry point.
+        System.RuntimeMethodHandle handle = CurrentModuleHandle().ResolveMethodHandle((int)methodToken);
+        pfn = handle.GetFunctionPointer();
+        return (delegate*<void*>)pfn.ToPointer();
+    }
+}
+
+namespace SPAM
+{
+    public partial class CCoCIEIlluminant : IDisposable
+    {
+        /// <summary>
+        /// This wraps a CIEIlluminant in a 1072-byte block from Module1.@new. The pointer is null
+        /// when that allocation returned null.
+        /// </summary>
+        private unsafe CIEIlluminant* _pCIEIlluminant;
+
+        public unsafe CCoCIEIlluminant(CIEIlluminant* pUnmanagedCIEIlluminant)
+        {
+            CIEIlluminant* pTemp;
+
+            CIEIlluminant* pTemp2 = (CIEIlluminant*)(Module1.@new(1072u));
+            bool x1 = false;
+            try
+            {
+                // A null block skips abs and leaves the wrapped pointer null. Later calls receive
+                // that null.
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.abs(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                // x1 is set on both branches, so it stays false only when abs throws. The raw
+                // block is then freed and the exception continues.
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pCIEIlluminant = (CIEIlluminant*)pTemp;
+            // abt gets the new object and the caller's object only after the field has been set.
+            Module1.abt(pTemp, pUnmanagedCIEIlluminant);
+        }
+
+        public unsafe CCoCIEIlluminant()
+        {
+            CIEIlluminant* pTemp2 = (CIEIlluminant*)(Module1.@new(1072u));
+            bool x1 = false;
+            CIEIlluminant* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.abs(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pCIEIlluminant = (CIEIlluminant*)pTemp;
+        }
+
+        public unsafe CIEIlluminant* getPointerToUnmanagedObject()
+        {
+            return _pCIEIlluminant;
+        }
+
+        /// <summary>
+        /// After Dispose(true) the finalizer is suppressed, so the GC does not repeat the release.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public partial class CCoCIEObserver : IDisposable
+    {
+        /// <summary>
+        /// This follows the same allocate-then-construct pattern with a 1076-byte block and acp.
+        /// The finally frees the block only when acp throws.
+        /// </summary>
+        private unsafe CIEObserver* _pCIEObserver;
+
+        public unsafe CCoCIEObserver(CIEObserver* pUnmanagedCIEObserver)
+        {
+            CIEObserver* pTemp;
+
+            CIEObserver* pTemp2 = (CIEObserver*)(Module1.@new(1076u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.acp(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pCIEObserver = (CIEObserver*)pTemp;
+            Module1.acq(pTemp, pUnmanagedCIEObserver);
+        }
+
+        public unsafe CCoCIEObserver()
+        {
+            CIEObserver* pTemp2 = (CIEObserver*)(Module1.@new(1076u));
+            bool x1 = false;
+            CIEObserver* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.acp(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pCIEObserver = (CIEObserver*)pTemp;
+        }
+
+        public unsafe CIEObserver* getPointerToUnmanagedObject()
+        {
+            return _pCIEObserver;
+        }
+
+        public unsafe double getKm()
+        {
+            return Module1.acj(_pCIEObserver);
+        }
+
+        public unsafe short isFromRALTARA()
+        {
+            return Module1.ace(_pCIEObserver);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public partial class CCoCIETestColorSample : IDisposable
+    {
+        /// <summary>
+        /// The same pattern with a 1044-byte block and acx. A null allocation leaves the pointer
+        /// null.
+        /// </summary>
+        private unsafe CIETestColorSample* _pCIETestColorSample;
+
+        public unsafe CCoCIETestColorSample(CIETestColorSample* pUnmanagedCIETestColorSample)
+        {
+            CIETestColorSample* pTemp;
+
+            CIETestColorSample* pTemp2 = (CIETestColorSample*)(Module1.@new(1044u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.acx(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pCIETestColorSample = (CIETestColorSample*)pTemp;
+            Module1.acw(pTemp, pUnmanagedCIETestColorSample);
+        }
+
+        public unsafe CCoCIETestColorSample()
+        {
+            CIETestColorSample* pTemp2 = (CIETestColorSample*)(Module1.@new(1044u));
+            bool x1 = false;
+            CIETestColorSample* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.acx(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pCIETestColorSample = (CIETestColorSample*)pTemp;
+        }
+
+        public unsafe CIETestColorSample* getPointerToUnmanagedObject()
+        {
+            return _pCIETestColorSample;
+        }
+
+        public unsafe int getSampleNumber()
+        {
+            return Module1.acv(_pCIETestColorSample);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public partial class CCoColorSpaceValue : IDisposable
+    {
+        /// <summary>
+        /// The same pattern with a 1024-byte block and adr.
+        /// </summary>
+        private unsafe ColorSpaceValue* _pColorSpaceValue;
+
+        public unsafe CCoColorSpaceValue(ColorSpaceValue* pUnmanagedColorSpaceValue)
+        {
+            ColorSpaceValue* pTemp;
+
+            ColorSpaceValue* pTemp2 = (ColorSpaceValue*)(Module1.@new(1024u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.adr(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pColorSpaceValue = (ColorSpaceValue*)pTemp;
+            Module1.adq(pTemp, pUnmanagedColorSpaceValue);
+        }
+
+        public unsafe CCoColorSpaceValue()
+        {
+            ColorSpaceValue* pTemp2 = (ColorSpaceValue*)(Module1.@new(1024u));
+            bool x1 = false;
+            ColorSpaceValue* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.adr(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pColorSpaceValue = (ColorSpaceValue*)pTemp;
+        }
+
+        public unsafe ColorSpaceValue* getPointerToUnmanagedObject()
+        {
+            return _pColorSpaceValue;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public partial class CCoIntegrationMethod : IDisposable
+    {
+        /// <summary>
+        /// The same pattern with a 1068-byte block and agv.
+        /// </summary>
+        private unsafe IntegrationMethod* _pIntegrationMethod;
+
+        public unsafe CCoIntegrationMethod(IntegrationMethod* pUnmanagedIntegrationMethod)
+        {
+            IntegrationMethod* pTemp;
+
+            IntegrationMethod* pTemp2 = (IntegrationMethod*)(Module1.@new(1068u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.agv(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pIntegrationMethod = (IntegrationMethod*)pTemp;
+            Module1.agu(pTemp, pUnmanagedIntegrationMethod);
+        }
+
+        public unsafe CCoIntegrationMethod()
+        {
+            IntegrationMethod* pTemp2 = (IntegrationMethod*)(Module1.@new(1068u));
+            bool x1 = false;
+            IntegrationMethod* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.agv(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pIntegrationMethod = (IntegrationMethod*)pTemp;
+        }
+
+        public unsafe IntegrationMethod* getPointerToUnmanagedObject()
+        {
+            return _pIntegrationMethod;
+        }
+
+        public unsafe int getIntegrationMode()
+        {
+            return Module1.agt(_pIntegrationMethod);
+        }
+
+        public unsafe short equals(CCoIntegrationMethod that)
+        {
+            // A null that throws NullReferenceException here, before ags is called.
+            IntegrationMethod* pTemp = that._pIntegrationMethod;
+            return Module1.ags(_pIntegrationMethod, pTemp);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public partial class CCoSpectrumPeak : IDisposable
+    {
+        /// <summary>
+        /// The same pattern with a 1076-byte block and ajj. Every getter passes the pointer through
+        /// unchecked.
+        /// </summary>
+        private unsafe SpectrumPeak* _pSpectrumPeak;
+
+        public unsafe CCoSpectrumPeak(SpectrumPeak* pUnmanagedSpectrumPeak)
+        {
+            SpectrumPeak* pTemp;
+
+            SpectrumPeak* pTemp2 = (SpectrumPeak*)(Module1.@new(1076u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.ajj(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pSpectrumPeak = (SpectrumPeak*)pTemp;
+            Module1.ajk(pTemp, pUnmanagedSpectrumPeak);
+        }
+
+        public unsafe CCoSpectrumPeak()
+        {
+            SpectrumPeak* pTemp2 = (SpectrumPeak*)(Module1.@new(1076u));
+            bool x1 = false;
+            SpectrumPeak* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.ajj(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pSpectrumPeak = (SpectrumPeak*)pTemp;
+        }
+
+        public unsafe SpectrumPeak* getPointerToUnmanagedObject()
+        {
+            return _pSpectrumPeak;
+        }
+
+        public unsafe double getWavelengthFullWidthAtHalfMaximum()
+        {
+            return Module1.aji(_pSpectrumPeak);
+        }
+
+        public unsafe double getWavelengthFullWidthAtQuarterMaximum()
+        {
+            return Module1.ajh(_pSpectrumPeak);
+        }
+
+        public unsafe double getPixelFullWidthAtHalfMaximum()
+        {
+            return Module1.ajg(_pSpectrumPeak);
+        }
+
+        public unsafe double getPixelFullWidthAtQuarterMaximum()
+        {
+            return Module1.ajf(_pSpectrumPeak);
+        }
+
+        public unsafe double getCenterWavelength()
+        {
+            return Module1.aje(_pSpectrumPeak);
+        }
+
+        public unsafe double getCentroid()
+        {
+            return Module1.ajd(_pSpectrumPeak);
+        }
+
+        public unsafe double getIntegral()
+        {
+            return Module1.ajc(_pSpectrumPeak);
+        }
+
+        public unsafe int getPixelNumber()
+        {
+            return Module1.ajb(_pSpectrumPeak);
+        }
+
+        public unsafe double getPeakXValue()
+        {
+            return Module1.aja(_pSpectrumPeak);
+        }
+
+        public unsafe double getEnclosingWidth()
+        {
+            return Module1.aiz(_pSpectrumPeak);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
+
+namespace PrineRia
+{
+    public class CCoUtilities
+    {
+        public static unsafe void convertFromManagedArray(Int32[] managedArray, IntArray* intArray)
+        {
+            Int32 i;
+
+            // A null managedArray throws NullReferenceException here, before anything is
+            // allocated.
+            uint x0 = (uint)managedArray.GetLength(0);
+            uint x7;
+            // Counts up to 1073741823 are the largest whose byte size (x0 * 4) fits in a uint.
+            // Above that the request saturates at uint.MaxValue instead of wrapping: 1073741824
+            // ints would wrap to 0 bytes. For 3 ints the request is 12 bytes.
+            if (x0 <= 1073741823u) x7 = (x0 << 2); else x7 = 4294967295u;
+            Int32* tempArray = (Int32*)(Module1.@new(x7));
+
+            for (i = 0; i < managedArray.GetLength(0); ++i)
+                tempArray[i] = managedArray[i];
+
+            // tempArray is deleted as soon as this call returns, so nothing may use it afterwards.
+            // The element count is passed here, not the byte count.
+            Module1.akg(intArray, tempArray, managedArray.GetLength(0));
+
+            Module1.delete((void*)tempArray);
+        }
+
+        public static unsafe void convertFromManagedArray(Int16[] managedArray, ShortArray* shortArray)
+        {
+            Int32 i;
+
+            uint x0 = (uint)managedArray.GetLength(0);
+            uint x7;
+            // The same clamp for 2-byte shorts. x0 <= 2147483647 keeps x0 * 2 within a uint, and 5
+            // shorts request 10 bytes.
+            if (x0 <= 2147483647u) x7 = (x0 << 1); else x7 = 4294967295u;
+            Int16* tempArray = (Int16*)(Module1.@new(x7));
+
+            for (i = 0; i < managedArray.GetLength(0); ++i)
+                tempArray[i] = managedArray[i];
+
+            Module1.akh(shortArray, tempArray, managedArray.GetLength(0));
+
+            Module1.delete((void*)tempArray);
+        }
+
+        public static unsafe void convertFromManagedArray(Double[] managedArray, DoubleArray* doubleArray)
+        {
+            Int32 i;
+
+            uint x0 = (uint)managedArray.GetLength(0);
+            uint x7;
+            // The same clamp for 8-byte doubles. x0 <= 536870911 keeps x0 * 8 within a uint; 4
+            // doubles request 32 bytes, and 536870912 would wrap to 0.
+            if (x0 <= 536870911u) x7 = (x0 << 3); else x7 = 4294967295u;
+            Double* tempArray = (Double*)(Module1.@new(x7));
+
+            for (i = 0; i < managedArray.GetLength(0); ++i)
+                tempArray[i] = managedArray[i];
+
+            Module1.aki(doubleArray, tempArray, managedArray.GetLength(0));
+
+            Module1.delete((void*)tempArray);
+        }
+
+        public static unsafe void convertFromManagedArray(SByte[] managedArray, CharArray* charArray)
+        {
+            Int32 i;
+
+            // SByte elements are one byte each, so the length is the byte count and needs no
+            // clamp. An empty array requests 0 bytes and skips the copy loop.
+            SByte* tempArray = (SByte*)Module1.@new((uint)managedArray.GetLength(0));
+
+            for (i = 0; i < managedArray.GetLength(0); ++i)
+                tempArray[i] = managedArray[i];
+
+            Module1.akj(charArray, tempArray, managedArray.GetLength(0));
+
+            Module1.delete((void*)tempArray);
+        }
+
+        public static unsafe void convertFromManagedString(String managedString, JString* jstring)
+        {
+            // Marshal.StringToHGlobalAnsi returns IntPtr.Zero for a null string, so akf then
+            // receives a null pointer. Characters the ANSI code page cannot represent are replaced
+            // during conversion.
+            IntPtr p = Marshal.StringToHGlobalAnsi(managedString);
+            Module1.akf(jstring, (SByte*)p.ToPointer());
+        }
+    }
+}
+
+namespace SPAM
+{
+    public partial class CCoAdvancedAbsoluteIrradiance : IDisposable
+    {
+        /// <summary>
+        /// The same pattern with a 1044-byte block and vy.
+        /// </summary>
+        private unsafe AdvancedAbsoluteIrradiance* _pAdvancedAbsoluteIrradiance;
+
+        public unsafe CCoAdvancedAbsoluteIrradiance(AdvancedAbsoluteIrradiance* pUnmanagedAdvancedAbsoluteIrradiance)
+        {
+            AdvancedAbsoluteIrradiance* pTemp;
+
+            AdvancedAbsoluteIrradiance* pTemp2 = (AdvancedAbsoluteIrradiance*)(Module1.@new(1044u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.vy(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pAdvancedAbsoluteIrradiance = (AdvancedAbsoluteIrradiance*)pTemp;
+            Module1.vx(pTemp, pUnmanagedAdvancedAbsoluteIrradiance);
+        }
+
+        public unsafe CCoAdvancedAbsoluteIrradiance()
+        {
+            AdvancedAbsoluteIrradiance* pTemp2 = (AdvancedAbsoluteIrradiance*)(Module1.@new(1044u));
+            bool x1 = false;
+            AdvancedAbsoluteIrradiance* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.vy(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pAdvancedAbsoluteIrradiance = (AdvancedAbsoluteIrradiance*)pTemp;
+        }
+
+        public unsafe AdvancedAbsoluteIrradiance* getPointerToUnmanagedObject()
+        {
+            return _pAdvancedAbsoluteIrradiance;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
+
+namespace SPAM
+{
+    public partial class CCoIlluminant : IDisposable
+    {
+        /// <summary>
+        /// The same pattern with a 1060-byte block and agn.
+        /// </summary>
+        private unsafe Illuminant* _pIlluminant;
+
+        public unsafe CCoIlluminant(Illuminant* pUnmanagedIlluminant)
+        {
+            Illuminant* pTemp;
+
+            Illuminant* pTemp2 = (Illuminant*)(Module1.@new(1060u));
+            bool x1 = false;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.agn(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pIlluminant = (Illuminant*)pTemp;
+            Module1.ago(pTemp, pUnmanagedIlluminant);
+        }
+
+        public unsafe CCoIlluminant()
+        {
+            Illuminant* pTemp2 = (Illuminant*)(Module1.@new(1060u));
+            bool x1 = false;
+            Illuminant* pTemp;
+            try
+            {
+                if (pTemp2 != null)
+                {
+                    pTemp = Module1.agn(pTemp2);
+                    x1 = true;
+                }
+                else
+                {
+                    pTemp = null;
+                    x1 = true;
+                }
+            }
+            finally
+            {
+                if (!x1)
+                    Module1.delete((void*)pTemp2);
+            }
+
+            _pIlluminant = (Illuminant*)pTemp;
+        }
+
+        public unsafe Illuminant* getPointerToUnmanagedObject()
+        {
+            return _pIlluminant;
+        }
+
+        public unsafe short isFromRALTARA()
+        {
+            return Module1.agg(_pIlluminant);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
+
+/// <summary>
+/// Only the size (12 bytes) is declared. The contents are native and handled only through op_Assign
+/// and op_UnwindHandler, which forward to Module1.
+/// </summary>
+[NativeCppClass]
+[DebugInfoInPDB()]
+[MiscellaneousBits(64)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
+public struct IntArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(IntArray* a, IntArray* b)
+    {
+        Module1.wy(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(IntArray* a)
+    {
+        Module1.wz(a);
+    }
+}
+
+/// <summary>
+/// The 8-byte native layout is declared by size only, and both operations forward to Module1.
+/// </summary>
+[NativeCppClass]
+[MiscellaneousBits(64)]
+[DebugInfoInPDB()]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+public struct DoubleArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(DoubleArray* a, DoubleArray* b)
+    {
+        Module1.vu(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(DoubleArray* a)
+    {
+        Module1.vw(a);
+    }
+}
+
+[NativeCppClass]
+[MiscellaneousBits(64)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[DebugInfoInPDB()]
+public struct JString
+{
+    [SpecialName]
+    public static unsafe void op_Assign(JString* a, JString* b)
+    {
+        Module1.aab(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(JString* a)
+    {
+        Module1.aac(a);
+    }
+}
+
+/// <summary>
+/// The 16-byte native layout, handled the same way as the other array structs.
+/// </summary>
+[MiscellaneousBits(64)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+[NativeCppClass]
+[DebugInfoInPDB()]
+public struct CIEObserverArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(CIEObserverArray* a, CIEObserverArray* b)
+    {
+        Module1.aan(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(CIEObserverArray* a)
+    {
+        Module1.aao(a);
+    }
+}
+
+[NativeCppClass]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+[DebugInfoInPDB()]
+[MiscellaneousBits(64)]
+public struct CIEIlluminantArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(CIEIlluminantArray* a, CIEIlluminantArray* b)
+    {
+        Module1.aau(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(CIEIlluminantArray* a)
+    {
+        Module1.aav(a);
+    }
+}
+
+[MiscellaneousBits(64)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+[NativeCppClass]
+[DebugInfoInPDB()]
+public struct CIETestColorSampleArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(CIETestColorSampleArray* a, CIETestColorSampleArray* b)
+    {
+        Module1.aaz(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(CIETestColorSampleArray* a)
+    {
+        Module1.aba(a);
+    }
+}
+
+[NativeCppClass]
+[DebugInfoInPDB()]
+[MiscellaneousBits(64)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+public struct SpectrumPeakArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(SpectrumPeakArray* a, SpectrumPeakArray* b)
+    {
+        Module1.aiw(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(SpectrumPeakArray* a)
+    {
+        Module1.aix(a);
+    }
+}
+
+[DebugInfoInPDB()]
+[NativeCppClass]
+[MiscellaneousBits(64)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+public struct ColorSpaceValueArray
+{
+    [SpecialName]
+    public static unsafe void op_Assign(ColorSpaceValueArray* a, ColorSpaceValueArray* b)
+    {
+        Module1.yy(a, b);
+    }
+
+    [SpecialName]
+    public static unsafe void op_UnwindHandler(ColorSpaceValueArray* a)
+    {
+        Module1.yz(a);
+    }
+}
