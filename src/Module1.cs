@@ -41,13 +41,14 @@ internal partial class Module1
 	/// <summary>
 	/// Each entry this points at is a parameterless native function pointer returning nothing.
 	/// Anything stored there must have exactly that signature, because a call through an entry with
-	/// any other signature reads or pops the wrong stack contents.
+	/// any other signature reads or pops the wrong stack contents. The entries are kept as void*,
+	/// since Mono cannot load a pointer to a function pointer type.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+	internal static unsafe void** __onexitbegin_app_domain;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitend_app_domain;
+	internal static unsafe void** __onexitend_app_domain;
 
 	/// <summary>
 	/// This carries only MethodImpl and no DllImport, so its body is native code inside this same
@@ -91,27 +92,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public static extern void vp(string p0, Exception p1);
-
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public static extern void vp(string p0);
-
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
 	public static extern void vq();
-
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public static extern void vr(Exception p0, Exception p1);
-
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public static extern void vs(EventHandler p0);
 
 	/// <summary>
 	/// This runs the C runtime's registered exit handlers and flushes its streams but leaves the

@@ -56,8 +56,8 @@ internal partial class Module1
     {
         // The second branch also requires native startup to be still __uninitialized, a state
         // nativeUnregisterForUnloadEvent restores.
-        return (tu() && !sf)
-            || (tv() && !sh && (__native_startup_state == __enative_startup_state.__uninitialized));
+        return (nativeDllEntry() && !sf)
+            || (secondaryVcclrtDllEntry() && !sh && (__native_startup_state == __enative_startup_state.__uninitialized));
     }
 
     internal static bool shouldSkipRawRuntimeEntry()
@@ -297,7 +297,7 @@ internal partial class Module1
             // 128 bytes hold 32 function pointers at 4 bytes each (32 * 4 = 128), matching sw.
             // Begin equal to end means the list is empty.
             IntPtr x = Marshal.AllocHGlobal(128);
-            sy = (delegate*<void>*)x.ToPointer();
+            sy = (void**)x.ToPointer();
             sx = sy;
             sw = (uint)32;
             x2 = 1;
@@ -313,7 +313,7 @@ internal partial class Module1
         if (_initatexit_atexit_initialized() == x1)
         {
             IntPtr x = Marshal.AllocHGlobal(128);
-            __onexitbegin_app_domain = (delegate*<void>*)x.ToPointer();
+            __onexitbegin_app_domain = (void**)x.ToPointer();
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = (uint)32;
         }
