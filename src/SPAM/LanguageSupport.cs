@@ -180,7 +180,7 @@ internal partial class Module1
     internal static unsafe void uz()
     {
         fixed (e.m* slot = &su)
-            setValueToSafeArray(slot, new Object());
+            setValueToSafeArray(slot, true);
     }
 
     /// <summary>

@@ -340,7 +340,7 @@ internal partial class Module1
         if (w != 0)
         {
             IntPtr wrapper = new IntPtr(w);
-            return (ValueType)GCHandle.FromIntPtr(wrapper);
+            return (ValueType)GCHandle.FromIntPtr(wrapper).Target;
         }
         return null;
     }
@@ -994,6 +994,7 @@ namespace PrineRia
             // during conversion.
             IntPtr p = Marshal.StringToHGlobalAnsi(managedString);
             Module1.akf(jstring, (SByte*)p.ToPointer());
+            Marshal.FreeHGlobal(p);
         }
     }
 }

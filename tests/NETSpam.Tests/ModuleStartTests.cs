@@ -42,9 +42,12 @@ namespace NETSpam.Tests
                 string state = State();
                 long entries = Module1.__onexitend_app_domain - Module1.__onexitbegin_app_domain;
                 Module1._atexit_m_appdomain(&OnExitList);
+                object marker;
+                fixed (e.m* slot = &Module1.su)
+                    marker = Module1.getValueFromSafeArray(slot);
                 AppDomain.CurrentDomain.DomainUnload += (s, a) => recorder.Add("after unload: " + State()
                     + (Module1.__onexitbegin_app_domain == null && Module1.sy == null ? " lists freed" : ""));
-                return state + " entries=" + entries;
+                return state + " entries=" + entries + " marker=" + marker;
             }
 
             public void Unload()
@@ -90,7 +93,7 @@ namespace NETSpam.Tests
             var recorder = new Recorder();
             Probe probe = NewDomain(out AppDomain domain);
 
-            Assert.Equal("si=1 rx=1 rq=Finished sa=Finished sd=Finished rv=Finished entries=1", probe.Start(recorder));
+            Assert.Equal("si=1 rx=1 rq=Finished sa=Finished sd=Finished rv=Finished entries=1 marker=True", probe.Start(recorder));
             AppDomain.Unload(domain);
 
             Assert.Equal(new[] { "exit list", "after unload: si=0 rx=0 rq=NotStarted sa=NotStarted sd=NotStarted rv=NotStarted lists freed" },
