@@ -5,10 +5,10 @@ using System.Runtime.CompilerServices;
 
 #pragma warning disable 0436
 
-namespace e
+namespace CrtImplementationDetails
 {
     /// <summary>
-    /// The module's language support: its message handle (h) in the first four bytes.
+    /// The module's language support: its MessageHandle in the first four bytes.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct LanguageSupport
@@ -29,7 +29,7 @@ namespace e
     /// A slot holding a GC handle as a 32-bit value, zero when empty.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct m
+    internal struct HandleSlot
     {
     }
 
@@ -45,7 +45,7 @@ namespace e
 /// A message handle: a GC handle to a string, kept as a 32-bit value.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct h
+internal struct MessageHandle
 {
 }
 
@@ -111,7 +111,7 @@ internal partial class Module1
     /// </summary>
     static unsafe Module1()
     {
-        e.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         createLanguageSupport(&languageSupport);
         try
         {
@@ -128,22 +128,22 @@ internal partial class Module1
     /// on the domain's list and the handler for the domain's unload. rx marks the start done.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe void um(e.LanguageSupport* a)
+    internal static unsafe void um(CrtImplementationDetails.LanguageSupport* a)
     {
-        rq = e.Progress.State.Started;
+        rq = CrtImplementationDetails.Progress.State.Started;
         initializeMDomainException(a);
-        sa = e.Progress.State.Started;
+        sa = CrtImplementationDetails.Progress.State.Started;
         _initatexit_m();
         _initatexit_app_domain();
-        sa = e.Progress.State.Finished;
-        sd = e.Progress.State.Started;
+        sa = CrtImplementationDetails.Progress.State.Finished;
+        sd = CrtImplementationDetails.Progress.State.Started;
         setExitMDomain();
-        sd = e.Progress.State.Finished;
-        rv = e.Progress.State.Started;
+        sd = CrtImplementationDetails.Progress.State.Finished;
+        rv = CrtImplementationDetails.Progress.State.Started;
         initializeMDomain(a);
-        rv = e.Progress.State.Finished;
+        rv = CrtImplementationDetails.Progress.State.Finished;
         rx = 1;
-        rq = e.Progress.State.Finished;
+        rq = CrtImplementationDetails.Progress.State.Finished;
     }
 
     /// <summary>
@@ -173,20 +173,20 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool va()
     {
-        fixed (e.m* slot = &su)
+        fixed (CrtImplementationDetails.HandleSlot* slot = &su)
             return getValueFromSafeArray(slot) != null;
     }
 
     internal static unsafe void uz()
     {
-        fixed (e.m* slot = &su)
+        fixed (CrtImplementationDetails.HandleSlot* slot = &su)
             setValueToSafeArray(slot, true);
     }
 
     /// <summary>
     /// Stores a GC handle to value in the slot. A null value stores nothing.
     /// </summary>
-    internal static unsafe void vm(e.m* a, Object value)
+    internal static unsafe void vm(CrtImplementationDetails.HandleSlot* a, Object value)
     {
         if (value != null)
             *(uint*)a = (uint)GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToInt32();

@@ -15,28 +15,28 @@ internal partial class Module1
 	internal static int rn;
 
 	[FixedAddressValueType]
-	internal static e.Progress.State rq;
+	internal static CrtImplementationDetails.Progress.State rq;
 
 	[FixedAddressValueType]
 	internal static bool rs;
 
 	[FixedAddressValueType]
-	internal static e.Progress.State rv;
+	internal static CrtImplementationDetails.Progress.State rv;
 
 	[FixedAddressValueType]
 	internal static int rx;
 
 	[FixedAddressValueType]
-	internal static e.Progress.State sa;
+	internal static CrtImplementationDetails.Progress.State sa;
 
 	[FixedAddressValueType]
-	internal static e.Progress.State sd;
+	internal static CrtImplementationDetails.Progress.State sd;
 
 	[FixedAddressValueType]
 	internal static uint __exit_list_size_app_domain;
 
 	[FixedAddressValueType]
-	internal static e.m su;
+	internal static CrtImplementationDetails.HandleSlot su;
 
 	/// <summary>
 	/// Each entry this points at is a parameterless native function pointer returning nothing.

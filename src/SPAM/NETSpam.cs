@@ -82,35 +82,35 @@ internal partial class Module1
 
     internal static void resetCppDataLanguageSupport()
     {
-        sa = e.Progress.State.NotStarted;
+        sa = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void resetCppRegisterForUnloadEvent()
     {
-        rv = e.Progress.State.NotStarted;
+        rv = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void resetCppExitMDomain()
     {
-        sd = e.Progress.State.NotStarted;
+        sd = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void resetCppInitializeMDomain()
     {
-        rq = e.Progress.State.NotStarted;
+        rq = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
-    internal static unsafe void initializeMDomainException(e.LanguageSupport* a)
+    internal static unsafe void initializeMDomainException(CrtImplementationDetails.LanguageSupport* a)
     {
-        resetMessage((h*)a,
+        resetMessage((MessageHandle*)a,
       "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         ty();
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void initializeMDomain(e.LanguageSupport* a)
+    internal static unsafe void initializeMDomain(CrtImplementationDetails.LanguageSupport* a)
     {
-        resetMessage((h*)a,
+        resetMessage((MessageHandle*)a,
       "The C++ module failed to load during registration for the unload events.\n");
         vs(new EventHandler(unloadEventStub));
     }
@@ -162,7 +162,7 @@ internal partial class Module1
 
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal static unsafe void cleanup(e.LanguageSupport* a, Exception innerException)
+    internal static unsafe void cleanup(CrtImplementationDetails.LanguageSupport* a, Exception innerException)
     {
         try
         {
@@ -185,7 +185,7 @@ internal partial class Module1
 
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal static unsafe void vcInitializeMDomain(e.LanguageSupport* a)
+    internal static unsafe void vcInitializeMDomain(CrtImplementationDetails.LanguageSupport* a)
     {
         bool flag = false;
         RuntimeHelpers.PrepareConstrainedRegions();
@@ -193,7 +193,7 @@ internal partial class Module1
         {
             // The generic text is stored before um runs. getMessage reads whatever text the handle
             // holds at the moment of failure, so vp always gets some message.
-            resetMessage((h*)a, "The C++ module failed to load.\n");
+            resetMessage((MessageHandle*)a, "The C++ module failed to load.\n");
             // The increment sits in the finally of a constrained region, so a thread abort cannot
             // separate it from setting flag. cleanup decrements si only when flag shows the
             // increment took place.
@@ -211,29 +211,29 @@ internal partial class Module1
             // cleanup runs before vp, so si is rebalanced before the failure is reported.
             if (flag)
                 cleanup(a, e1);
-            vp(getMessage((h*)a), e1);
+            vp(getMessage((MessageHandle*)a), e1);
         }
         catch
         {
             if (flag)
                 cleanup(a, null);
-            vp(getMessage((h*)a), null);
+            vp(getMessage((MessageHandle*)a), null);
         }
     }
 
-    internal static unsafe e.LanguageSupport* createLanguageSupport(e.LanguageSupport* a)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* createLanguageSupport(CrtImplementationDetails.LanguageSupport* a)
     {
-        createM((h*)a);
+        createM((MessageHandle*)a);
         return a;
     }
 
-    internal static unsafe void destroyLanguageSupport(e.LanguageSupport* a)
+    internal static unsafe void destroyLanguageSupport(CrtImplementationDetails.LanguageSupport* a)
     {
-        destroyM((h*)a);
+        destroyM((MessageHandle*)a);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe h* createM(h* a)
+    internal static unsafe MessageHandle* createM(MessageHandle* a)
     {
         // The GCHandle is created with no target, and resetMessage points it at a string later.
         // The handle is kept as a 32-bit int in the first four bytes of a, so IntPtr.ToInt32
@@ -244,7 +244,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void destroyM(h* a)
+    internal static unsafe void destroyM(MessageHandle* a)
     {
         // Each handle from createM must be freed exactly once. The slot is zeroed afterwards.
         // Converting a zero IntPtr to a GCHandle throws InvalidOperationException, so later
@@ -256,7 +256,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe h* resetMessage(h* a, String t)
+    internal static unsafe MessageHandle* resetMessage(MessageHandle* a, String t)
     {
         IntPtr wrapper = new IntPtr(*(int*)a);
         GCHandle handle = (GCHandle)wrapper;
@@ -264,7 +264,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe String getMessage(h* a)
+    internal static unsafe String getMessage(MessageHandle* a)
     {
         IntPtr wrapper = new IntPtr(*(int*)a);
         GCHandle handle = (GCHandle)wrapper;
@@ -326,14 +326,14 @@ internal partial class Module1
     /// slot as empty and returns null.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe void setValueToSafeArray(e.m* a, Object value)
+    internal static unsafe void setValueToSafeArray(CrtImplementationDetails.HandleSlot* a, Object value)
     {
         *(uint*)a = 0;
         vm(a, value);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ValueType getValueFromSafeArray(e.m* a)
+    internal static unsafe ValueType getValueFromSafeArray(CrtImplementationDetails.HandleSlot* a)
     {
         uint w = *(uint*)a;
         // A zero slot means no value was stored.
@@ -348,7 +348,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle CurrentModuleHandle()
     {
-        return typeof(e.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough]

@@ -43,7 +43,7 @@ namespace NETSpam.Tests
                 long entries = Module1.__onexitend_app_domain - Module1.__onexitbegin_app_domain;
                 Module1._atexit_m_appdomain(&OnExitList);
                 object marker;
-                fixed (e.m* slot = &Module1.su)
+                fixed (CrtImplementationDetails.HandleSlot* slot = &Module1.su)
                     marker = Module1.getValueFromSafeArray(slot);
                 AppDomain.CurrentDomain.DomainUnload += (s, a) => recorder.Add("after unload: " + State()
                     + (Module1.__onexitbegin_app_domain == null && Module1.sy == null ? " lists freed" : ""));
@@ -62,7 +62,7 @@ namespace NETSpam.Tests
                 // A start that finds the native start under way fails in its first step.
                 Module1.__native_dllmain_reason = 1;
                 Module1.__native_startup_state = Module1.__enative_startup_state.__initializing;
-                e.LanguageSupport languageSupport;
+                CrtImplementationDetails.LanguageSupport languageSupport;
                 Module1.createLanguageSupport(&languageSupport);
                 try
                 {
@@ -131,8 +131,8 @@ namespace NETSpam.Tests
         [Fact]
         public unsafe void MessageHandleHoldsTheLastMessageUntilDestroyed()
         {
-            h message;
-            h* handle = Module1.createM(&message);
+            MessageHandle message;
+            MessageHandle* handle = Module1.createM(&message);
 
             Assert.Null(Module1.getMessage(handle));
             Module1.resetMessage(handle, "first");
