@@ -72,38 +72,40 @@ internal partial class Module1
     internal static __enative_startup_state __native_startup_state;
 
     /// <summary>
-    /// sf and sh record that the native start ran for a DllMain or a vcclrit entry, sg skips it,
-    /// and sq owes the _cexit that undoes it.
+    /// nativeDllEntryCalled and secondaryVcclrtDllEntryCalled record that the native start ran
+    /// for a DllMain or a vcclrit entry, skipRawRuntimeEntry skips it, and needsCexit owes the
+    /// _cexit that undoes it.
     /// </summary>
     [FixedAddressValueType]
-    internal static bool sf;
+    internal static bool nativeDllEntryCalled;
 
     [FixedAddressValueType]
-    internal static bool sg;
+    internal static bool skipRawRuntimeEntry;
 
     [FixedAddressValueType]
-    internal static bool sh;
+    internal static bool secondaryVcclrtDllEntryCalled;
 
     [FixedAddressValueType]
-    internal static bool sq;
+    internal static bool needsCexit;
 
     /// <summary>
-    /// The number of starts not yet cleaned up. The last one out runs up().
+    /// The number of starts not yet cleaned up. The last one out runs uninitializeNative().
     /// </summary>
     [FixedAddressValueType]
-    internal static int si;
+    internal static int activeStarts;
 
     /// <summary>
-    /// The process exit list: sy is its begin, sx its end and sw its size in entries.
+    /// The process exit list: __onexitbegin_m is its begin, __onexitend_m its end and
+    /// __exit_list_size_m its size in entries.
     /// </summary>
     [FixedAddressValueType]
-    internal static uint sw;
+    internal static uint __exit_list_size_m;
 
     [FixedAddressValueType]
-    internal static unsafe void** sx;
+    internal static unsafe void** __onexitend_m;
 
     [FixedAddressValueType]
-    internal static unsafe void** sy;
+    internal static unsafe void** __onexitbegin_m;
 
     /// <summary>
     /// The module's start runs when Module1 is first used, on a language support that lives for
@@ -124,69 +126,70 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The steps of the start, each recording its progress: the native start, the exit lists, ve
-    /// on the domain's list and the handler for the domain's unload. rx marks the start done.
+    /// The steps of the start, each recording its progress: the native start, the exit lists,
+    /// exitMDomain on the domain's list and the handler for the domain's unload. initialized marks
+    /// the start done.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe void um(CrtImplementationDetails.LanguageSupport* a)
+    internal static unsafe void initializeModule(CrtImplementationDetails.LanguageSupport* a)
     {
-        rq = CrtImplementationDetails.Progress.State.Started;
+        cppInitializeMDomain = CrtImplementationDetails.Progress.State.Started;
         initializeMDomainException(a);
-        sa = CrtImplementationDetails.Progress.State.Started;
+        cppDataLanguageSupport = CrtImplementationDetails.Progress.State.Started;
         _initatexit_m();
         _initatexit_app_domain();
-        sa = CrtImplementationDetails.Progress.State.Finished;
-        sd = CrtImplementationDetails.Progress.State.Started;
+        cppDataLanguageSupport = CrtImplementationDetails.Progress.State.Finished;
+        cppExitMDomain = CrtImplementationDetails.Progress.State.Started;
         setExitMDomain();
-        sd = CrtImplementationDetails.Progress.State.Finished;
-        rv = CrtImplementationDetails.Progress.State.Started;
+        cppExitMDomain = CrtImplementationDetails.Progress.State.Finished;
+        cppRegisterForUnloadEvent = CrtImplementationDetails.Progress.State.Started;
         initializeMDomain(a);
-        rv = CrtImplementationDetails.Progress.State.Finished;
-        rx = 1;
-        rq = CrtImplementationDetails.Progress.State.Finished;
+        cppRegisterForUnloadEvent = CrtImplementationDetails.Progress.State.Finished;
+        initialized = 1;
+        cppInitializeMDomain = CrtImplementationDetails.Progress.State.Finished;
     }
 
     /// <summary>
     /// The raw runtime entry: the native start runs once a process, for a recorded entry. A start
     /// that finds it under way cannot go on.
     /// </summary>
-    internal static void ty()
+    internal static void rawRuntimeEntry()
     {
         if (shouldSkipRawRuntimeEntry() || !shouldCallRawRuntimeEntry())
             return;
         if (__native_startup_state == __enative_startup_state.__initializing)
             throw new InvalidOperationException("The native start is already under way.");
         __native_startup_state = __enative_startup_state.__initializing;
-        sf = nativeDllEntry();
-        sh = secondaryVcclrtDllEntry();
+        nativeDllEntryCalled = nativeDllEntry();
+        secondaryVcclrtDllEntryCalled = secondaryVcclrtDllEntry();
         __native_startup_state = __enative_startup_state.__initialized;
-        sq = true;
+        needsCexit = true;
     }
 
-    internal static unsafe void up()
+    internal static unsafe void uninitializeNative()
     {
         nativeUnregisterForUnloadEvent(null);
     }
 
     /// <summary>
-    /// The exit lists are set up once su holds a value.
+    /// The exit lists are set up once atexitInitialized holds a value.
     /// </summary>
-    internal static unsafe bool va()
+    internal static unsafe bool isAtexitInitialized()
     {
-        fixed (CrtImplementationDetails.HandleSlot* slot = &su)
+        fixed (CrtImplementationDetails.HandleSlot* slot = &atexitInitialized)
             return getValueFromSafeArray(slot) != null;
     }
 
-    internal static unsafe void uz()
+    internal static unsafe void markAtexitInitialized()
     {
-        fixed (CrtImplementationDetails.HandleSlot* slot = &su)
+        fixed (CrtImplementationDetails.HandleSlot* slot = &atexitInitialized)
             setValueToSafeArray(slot, true);
     }
 
     /// <summary>
     /// Stores a GC handle to value in the slot. A null value stores nothing.
     /// </summary>
-    internal static unsafe void vm(CrtImplementationDetails.HandleSlot* a, Object value)
+    internal static unsafe void storeHandle(CrtImplementationDetails.HandleSlot* a, Object value)
     {
         if (value != null)
             *(uint*)a = (uint)GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToInt32();
@@ -194,17 +197,17 @@ internal partial class Module1
 
     /// <summary>
     /// On the domain's exit list: the domain's start is undone, so a later unload notification
-    /// finds rx zero and does nothing.
+    /// finds initialized zero and does nothing.
     /// </summary>
-    internal static void ve()
+    internal static void exitMDomain()
     {
         resetCppInitializeMDomain();
         resetCppDataLanguageSupport();
         resetCppExitMDomain();
         resetCppRegisterForUnloadEvent();
-        resetNativeIRegionPtr();
+        resetInitialized();
         resetInDllMainOnAppExit();
-        resetInDllMainOnSecondaryVcclrtStartup();
+        resetUninitialized();
     }
 
     /// <summary>
@@ -226,7 +229,7 @@ internal partial class Module1
 
     internal static unsafe void _exit_callback()
     {
-        runExitList(ref sy, ref sx, ref sw);
+        runExitList(ref __onexitbegin_m, ref __onexitend_m, ref __exit_list_size_m);
     }
 
     /// <summary>
@@ -257,7 +260,7 @@ internal partial class Module1
     /// Registers the handler for the domain's unload and, for the default domain, the process's
     /// exit.
     /// </summary>
-    internal static void vs(EventHandler handler)
+    internal static void registerForUnloadEvent(EventHandler handler)
     {
         AppDomain.CurrentDomain.DomainUnload += handler;
         AppDomain.CurrentDomain.ProcessExit += handler;
@@ -266,20 +269,20 @@ internal partial class Module1
     /// <summary>
     /// A start that failed: its stored message, with the failure as the inner exception.
     /// </summary>
-    internal static void vp(string message, Exception innerException)
+    internal static void throwModuleLoadException(string message, Exception innerException)
     {
         throw new Exception(message, innerException);
     }
 
-    internal static void vp(string message)
+    internal static void throwModuleLoadException(string message)
     {
-        vp(message, null);
+        throwModuleLoadException(message, null);
     }
 
     /// <summary>
     /// The cleanup after a failed start failed too: both failures are kept.
     /// </summary>
-    internal static void vr(Exception innerException, Exception nestedException)
+    internal static void throwNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
         throw new AggregateException("The C++ module failed to clean up after it failed to load.\n",
             Array.FindAll(new[] { innerException, nestedException }, x => x != null));

@@ -12,31 +12,31 @@ internal partial class Module1
 	/// unattributed static would leave such pointers stale.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int rn;
+	internal static int uninitialized;
 
 	[FixedAddressValueType]
-	internal static CrtImplementationDetails.Progress.State rq;
+	internal static CrtImplementationDetails.Progress.State cppInitializeMDomain;
 
 	[FixedAddressValueType]
-	internal static bool rs;
+	internal static bool inDllMainOnAppExit;
 
 	[FixedAddressValueType]
-	internal static CrtImplementationDetails.Progress.State rv;
+	internal static CrtImplementationDetails.Progress.State cppRegisterForUnloadEvent;
 
 	[FixedAddressValueType]
-	internal static int rx;
+	internal static int initialized;
 
 	[FixedAddressValueType]
-	internal static CrtImplementationDetails.Progress.State sa;
+	internal static CrtImplementationDetails.Progress.State cppDataLanguageSupport;
 
 	[FixedAddressValueType]
-	internal static CrtImplementationDetails.Progress.State sd;
+	internal static CrtImplementationDetails.Progress.State cppExitMDomain;
 
 	[FixedAddressValueType]
 	internal static uint __exit_list_size_app_domain;
 
 	[FixedAddressValueType]
-	internal static CrtImplementationDetails.HandleSlot su;
+	internal static CrtImplementationDetails.HandleSlot atexitInitialized;
 
 	/// <summary>
 	/// Each entry this points at is a parameterless native function pointer returning nothing.

@@ -56,55 +56,55 @@ internal partial class Module1
     {
         // The second branch also requires native startup to be still __uninitialized, a state
         // nativeUnregisterForUnloadEvent restores.
-        return (nativeDllEntry() && !sf)
-            || (secondaryVcclrtDllEntry() && !sh && (__native_startup_state == __enative_startup_state.__uninitialized));
+        return (nativeDllEntry() && !nativeDllEntryCalled)
+            || (secondaryVcclrtDllEntry() && !secondaryVcclrtDllEntryCalled && (__native_startup_state == __enative_startup_state.__uninitialized));
     }
 
     internal static bool shouldSkipRawRuntimeEntry()
     {
-        return sg;
+        return skipRawRuntimeEntry;
     }
 
-    internal static void resetNativeIRegionPtr()
+    internal static void resetInitialized()
     {
-        rx = 0;
+        initialized = 0;
     }
 
-    internal static void resetInDllMainOnSecondaryVcclrtStartup()
+    internal static void resetUninitialized()
     {
-        rn = 0;
+        uninitialized = 0;
     }
 
     internal static void resetInDllMainOnAppExit()
     {
-        rs = false;
+        inDllMainOnAppExit = false;
     }
 
     internal static void resetCppDataLanguageSupport()
     {
-        sa = CrtImplementationDetails.Progress.State.NotStarted;
+        cppDataLanguageSupport = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void resetCppRegisterForUnloadEvent()
     {
-        rv = CrtImplementationDetails.Progress.State.NotStarted;
+        cppRegisterForUnloadEvent = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void resetCppExitMDomain()
     {
-        sd = CrtImplementationDetails.Progress.State.NotStarted;
+        cppExitMDomain = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void resetCppInitializeMDomain()
     {
-        rq = CrtImplementationDetails.Progress.State.NotStarted;
+        cppInitializeMDomain = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static unsafe void initializeMDomainException(CrtImplementationDetails.LanguageSupport* a)
     {
         resetMessage((MessageHandle*)a,
       "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        ty();
+        rawRuntimeEntry();
     }
 
     [DebuggerStepThrough]
@@ -112,7 +112,7 @@ internal partial class Module1
     {
         resetMessage((MessageHandle*)a,
       "The C++ module failed to load during registration for the unload events.\n");
-        vs(new EventHandler(unloadEventStub));
+        registerForUnloadEvent(new EventHandler(unloadEventStub));
     }
 
     internal static void callManDelDllMainHelper()
@@ -124,16 +124,17 @@ internal partial class Module1
     {
         // _exit_callback runs before any flag is cleared. The method always returns 0.
         _exit_callback();
-        sf = false;
-        if (sq)
+        nativeDllEntryCalled = false;
+        if (needsCexit)
         {
             _cexit();
             // Resetting the state to __uninitialized lets the second branch of
-            // shouldCallRawRuntimeEntry succeed again. sq is cleared so _cexit cannot run twice.
+            // shouldCallRawRuntimeEntry succeed again. needsCexit is cleared so _cexit cannot run
+            // twice.
             __native_startup_state = __enative_startup_state.__uninitialized;
-            sq = false;
+            needsCexit = false;
         }
-        sh = false;
+        secondaryVcclrtDllEntryCalled = false;
         return 0;
     }
 
@@ -146,17 +147,17 @@ internal partial class Module1
     internal static void unloadEventStub(Object source, EventArgs arguments)
     {
         // Interlocked.Exchange lets only the first caller through, so a repeated unload
-        // notification, even on another thread, does nothing. rx must also be non-zero.
-        if (rx != 0 && Interlocked.Exchange(ref rn, 1) == 0)
+        // notification, even on another thread, does nothing. initialized must also be non-zero.
+        if (initialized != 0 && Interlocked.Exchange(ref uninitialized, 1) == 0)
         {
-            // Only the caller that brings si to zero runs up(), and only after _app_exit_callback
-            // has returned.
-            bool mustCleanUp = (Interlocked.Decrement(ref si) == 0);
+            // Only the caller that brings activeStarts to zero runs uninitializeNative(), and only
+            // after _app_exit_callback has returned.
+            bool mustCleanUp = (Interlocked.Decrement(ref activeStarts) == 0);
 
             _app_exit_callback();
 
             if (mustCleanUp)
-                up();
+                uninitializeNative();
         }
     }
 
@@ -167,19 +168,19 @@ internal partial class Module1
         try
         {
             // The decrement happens before the callback, so the count drops even if
-            // callManDelDllMainHelper throws. In that case up() is skipped.
-            bool flag = Interlocked.Decrement(ref si) == 0;
+            // callManDelDllMainHelper throws. In that case uninitializeNative() is skipped.
+            bool flag = Interlocked.Decrement(ref activeStarts) == 0;
             callManDelDllMainHelper();
             if (flag)
-                up();
+                uninitializeNative();
         }
         catch (Exception e1)
         {
-            vr(innerException, e1);
+            throwNestedModuleLoadException(innerException, e1);
         }
         catch
         {
-            vr(innerException, null);
+            throwNestedModuleLoadException(innerException, null);
         }
     }
 
@@ -191,33 +192,35 @@ internal partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            // The generic text is stored before um runs. getMessage reads whatever text the handle
-            // holds at the moment of failure, so vp always gets some message.
+            // The generic text is stored before initializeModule runs. getMessage reads whatever
+            // text the handle holds at the moment of failure, so throwModuleLoadException always
+            // gets some message.
             resetMessage((MessageHandle*)a, "The C++ module failed to load.\n");
             // The increment sits in the finally of a constrained region, so a thread abort cannot
-            // separate it from setting flag. cleanup decrements si only when flag shows the
+            // separate it from setting flag. cleanup decrements activeStarts only when flag shows the
             // increment took place.
             RuntimeHelpers.PrepareConstrainedRegions();
             try { }
             finally
             {
-                Interlocked.Increment(ref si);
+                Interlocked.Increment(ref activeStarts);
                 flag = true;
             }
-            um(a);
+            initializeModule(a);
         }
         catch (Exception e1)
         {
-            // cleanup runs before vp, so si is rebalanced before the failure is reported.
+            // cleanup runs before throwModuleLoadException, so activeStarts is rebalanced before the
+            // failure is reported.
             if (flag)
                 cleanup(a, e1);
-            vp(getMessage((MessageHandle*)a), e1);
+            throwModuleLoadException(getMessage((MessageHandle*)a), e1);
         }
         catch
         {
             if (flag)
                 cleanup(a, null);
-            vp(getMessage((MessageHandle*)a), null);
+            throwModuleLoadException(getMessage((MessageHandle*)a), null);
         }
     }
 
@@ -275,16 +278,17 @@ internal partial class Module1
 
     internal static unsafe void setExitMDomain()
     {
-        _atexit_m_appdomain(&ve);
+        _atexit_m_appdomain(&exitMDomain);
     }
 
     [DebuggerStepThrough]
     internal static bool _initatexit_atexit_initialized()
     {
-        // va() is read again after uz(), so the result reflects the state uz left.
-        if (!va())
-            uz();
-        return va();
+        // isAtexitInitialized() is read again after markAtexitInitialized(), so the result reflects
+        // the state markAtexitInitialized left.
+        if (!isAtexitInitialized())
+            markAtexitInitialized();
+        return isAtexitInitialized();
     }
 
     [DebuggerStepThrough]
@@ -294,12 +298,12 @@ internal partial class Module1
         int x2 = 0;
         if (_initatexit_atexit_initialized() == x1)
         {
-            // 128 bytes hold 32 function pointers at 4 bytes each (32 * 4 = 128), matching sw.
+            // 128 bytes hold 32 function pointers at 4 bytes each (32 * 4 = 128), matching __exit_list_size_m.
             // Begin equal to end means the list is empty.
             IntPtr x = Marshal.AllocHGlobal(128);
-            sy = (void**)x.ToPointer();
-            sx = sy;
-            sw = (uint)32;
+            __onexitbegin_m = (void**)x.ToPointer();
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size_m = (uint)32;
             x2 = 1;
         }
         // This returns 1 only when the atexit setup reports initialized, otherwise 0.
@@ -322,14 +326,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The slot is zeroed before vm runs. If vm stores nothing, getValueFromSafeArray reads the
-    /// slot as empty and returns null.
+    /// The slot is zeroed before storeHandle runs. If storeHandle stores nothing,
+    /// getValueFromSafeArray reads the slot as empty and returns null.
     /// </summary>
     [DebuggerStepThrough]
     internal static unsafe void setValueToSafeArray(CrtImplementationDetails.HandleSlot* a, Object value)
     {
         *(uint*)a = 0;
-        vm(a, value);
+        storeHandle(a, value);
     }
 
     [DebuggerStepThrough]

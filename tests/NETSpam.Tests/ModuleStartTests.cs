@@ -33,7 +33,8 @@ namespace NETSpam.Tests
 
             private static string State()
             {
-                return $"si={Module1.si} rx={Module1.rx} rq={Module1.rq} sa={Module1.sa} sd={Module1.sd} rv={Module1.rv}";
+                return $"starts={Module1.activeStarts} initialized={Module1.initialized} progress={Module1.cppInitializeMDomain}"
+                    + $"/{Module1.cppDataLanguageSupport}/{Module1.cppExitMDomain}/{Module1.cppRegisterForUnloadEvent}";
             }
 
             public unsafe string Start(Recorder r)
@@ -43,10 +44,10 @@ namespace NETSpam.Tests
                 long entries = Module1.__onexitend_app_domain - Module1.__onexitbegin_app_domain;
                 Module1._atexit_m_appdomain(&OnExitList);
                 object marker;
-                fixed (CrtImplementationDetails.HandleSlot* slot = &Module1.su)
+                fixed (CrtImplementationDetails.HandleSlot* slot = &Module1.atexitInitialized)
                     marker = Module1.getValueFromSafeArray(slot);
                 AppDomain.CurrentDomain.DomainUnload += (s, a) => recorder.Add("after unload: " + State()
-                    + (Module1.__onexitbegin_app_domain == null && Module1.sy == null ? " lists freed" : ""));
+                    + (Module1.__onexitbegin_app_domain == null && Module1.__onexitbegin_m == null ? " lists freed" : ""));
                 return state + " entries=" + entries + " marker=" + marker;
             }
 
@@ -71,7 +72,7 @@ namespace NETSpam.Tests
                 }
                 catch (Exception failure)
                 {
-                    return $"{failure.Message}|{failure.InnerException?.GetType().Name}|si={Module1.si}";
+                    return $"{failure.Message}|{failure.InnerException?.GetType().Name}|starts={Module1.activeStarts}";
                 }
                 finally
                 {
@@ -93,10 +94,10 @@ namespace NETSpam.Tests
             var recorder = new Recorder();
             Probe probe = NewDomain(out AppDomain domain);
 
-            Assert.Equal("si=1 rx=1 rq=Finished sa=Finished sd=Finished rv=Finished entries=1 marker=True", probe.Start(recorder));
+            Assert.Equal("starts=1 initialized=1 progress=Finished/Finished/Finished/Finished entries=1 marker=True", probe.Start(recorder));
             AppDomain.Unload(domain);
 
-            Assert.Equal(new[] { "exit list", "after unload: si=0 rx=0 rq=NotStarted sa=NotStarted sd=NotStarted rv=NotStarted lists freed" },
+            Assert.Equal(new[] { "exit list", "after unload: starts=0 initialized=0 progress=NotStarted/NotStarted/NotStarted/NotStarted lists freed" },
                 recorder.Events);
         }
 
@@ -120,7 +121,7 @@ namespace NETSpam.Tests
             try
             {
                 Assert.Equal("The C++ module failed to load while attempting to initialize the default appdomain.\n"
-                    + "|InvalidOperationException|si=1", probe.FailStart());
+                    + "|InvalidOperationException|starts=1", probe.FailStart());
             }
             finally
             {
