@@ -177,13 +177,13 @@ internal partial class Module1
     internal static unsafe bool isAtexitInitialized()
     {
         fixed (CrtImplementationDetails.HandleSlot* slot = &atexitInitialized)
-            return getValueFromSafeArray(slot) != null;
+            return getValueFromHandleSlot(slot) != null;
     }
 
     internal static unsafe void markAtexitInitialized()
     {
         fixed (CrtImplementationDetails.HandleSlot* slot = &atexitInitialized)
-            setValueToSafeArray(slot, true);
+            setValueToHandleSlot(slot, true);
     }
 
     /// <summary>

@@ -15,24 +15,24 @@ internal partial class Module1
     {
         // uint.MaxValue is the sentinel for no recorded reason. Any other value counts as an
         // entry.
-        return (__native_dllmain_reason != uint.MaxValue) & true;
+        return __native_dllmain_reason != uint.MaxValue;
     }
 
-    internal static bool dlmainAttach()
+    internal static bool dllmainAttach()
     {
         // 1 is DLL_PROCESS_ATTACH.
-        return (__native_dllmain_reason == 1u) & true;
+        return __native_dllmain_reason == 1u;
     }
 
     internal static bool dllmainDetach()
     {
         // 0 is DLL_PROCESS_DETACH.
-        return (__native_dllmain_reason == 0u) & true;
+        return __native_dllmain_reason == 0u;
     }
 
     internal static bool secondaryVcclrtDllEntry()
     {
-        return (__native_vcclrit_reason != uint.MaxValue) & true;
+        return __native_vcclrit_reason != uint.MaxValue;
     }
 
     internal static bool mixedDllEntry()
@@ -43,12 +43,11 @@ internal partial class Module1
             return true;
         // Thread attach (2) and thread detach (3) also return true. Only process attach and detach
         // return false here.
-        return !dlmainAttach() && !dllmainDetach();
+        return !dllmainAttach() && !dllmainDetach();
     }
 
     internal static unsafe int nativeRegisterForUnloadEvent(void* cookie)
     {
-        GC.KeepAlive(int.MaxValue);
         return 0;
     }
 
@@ -169,9 +168,9 @@ internal partial class Module1
         {
             // The decrement happens before the callback, so the count drops even if
             // callManDelDllMainHelper throws. In that case uninitializeNative() is skipped.
-            bool flag = Interlocked.Decrement(ref activeStarts) == 0;
+            bool mustCleanUp = Interlocked.Decrement(ref activeStarts) == 0;
             callManDelDllMainHelper();
-            if (flag)
+            if (mustCleanUp)
                 uninitializeNative();
         }
         catch (Exception e1)
@@ -188,7 +187,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void vcInitializeMDomain(CrtImplementationDetails.LanguageSupport* a)
     {
-        bool flag = false;
+        bool counted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -197,14 +196,14 @@ internal partial class Module1
             // gets some message.
             resetMessage((MessageHandle*)a, "The C++ module failed to load.\n");
             // The increment sits in the finally of a constrained region, so a thread abort cannot
-            // separate it from setting flag. cleanup decrements activeStarts only when flag shows the
-            // increment took place.
+            // separate it from setting counted. cleanup decrements activeStarts only when counted
+            // shows the increment took place.
             RuntimeHelpers.PrepareConstrainedRegions();
             try { }
             finally
             {
                 Interlocked.Increment(ref activeStarts);
-                flag = true;
+                counted = true;
             }
             initializeModule(a);
         }
@@ -212,13 +211,13 @@ internal partial class Module1
         {
             // cleanup runs before throwModuleLoadException, so activeStarts is rebalanced before the
             // failure is reported.
-            if (flag)
+            if (counted)
                 cleanup(a, e1);
             throwModuleLoadException(getMessage((MessageHandle*)a), e1);
         }
         catch
         {
-            if (flag)
+            if (counted)
                 cleanup(a, null);
             throwModuleLoadException(getMessage((MessageHandle*)a), null);
         }
@@ -226,34 +225,32 @@ internal partial class Module1
 
     internal static unsafe CrtImplementationDetails.LanguageSupport* createLanguageSupport(CrtImplementationDetails.LanguageSupport* a)
     {
-        createM((MessageHandle*)a);
+        createMessageHandle((MessageHandle*)a);
         return a;
     }
 
     internal static unsafe void destroyLanguageSupport(CrtImplementationDetails.LanguageSupport* a)
     {
-        destroyM((MessageHandle*)a);
+        destroyMessageHandle((MessageHandle*)a);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe MessageHandle* createM(MessageHandle* a)
+    internal static unsafe MessageHandle* createMessageHandle(MessageHandle* a)
     {
         // The GCHandle is created with no target, and resetMessage points it at a string later.
         // The handle is kept as a 32-bit int in the first four bytes of a, so IntPtr.ToInt32
         // throws OverflowException if the value does not fit.
-        IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(null));
-        *(int*)a = ptr.ToInt32();
+        *(int*)a = GCHandle.ToIntPtr(GCHandle.Alloc(null)).ToInt32();
         return a;
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void destroyM(MessageHandle* a)
+    internal static unsafe void destroyMessageHandle(MessageHandle* a)
     {
-        // Each handle from createM must be freed exactly once. The slot is zeroed afterwards.
-        // Converting a zero IntPtr to a GCHandle throws InvalidOperationException, so later
-        // message calls on this block fail.
-        IntPtr wrapper = new IntPtr(*(int*)a);
-        GCHandle handle = (GCHandle)wrapper;
+        // Each handle from createMessageHandle must be freed exactly once. The slot is zeroed
+        // afterwards. Converting a zero IntPtr to a GCHandle throws InvalidOperationException, so
+        // later message calls on this block fail.
+        GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         handle.Free();
         *(int*)a = 0;
     }
@@ -261,18 +258,16 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe MessageHandle* resetMessage(MessageHandle* a, String t)
     {
-        IntPtr wrapper = new IntPtr(*(int*)a);
-        GCHandle handle = (GCHandle)wrapper;
+        GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         handle.Target = t;
         return a;
     }
 
     internal static unsafe String getMessage(MessageHandle* a)
     {
-        IntPtr wrapper = new IntPtr(*(int*)a);
-        GCHandle handle = (GCHandle)wrapper;
-        // This returns null until resetMessage has stored a string, because createM gives the
-        // handle a null target.
+        GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
+        // This returns null until resetMessage has stored a string, because createMessageHandle
+        // gives the handle a null target.
         return (String)handle.Target;
     }
 
@@ -294,57 +289,52 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool x1 = true;
-        int x2 = 0;
-        if (_initatexit_atexit_initialized() == x1)
+        int result = 0;
+        if (_initatexit_atexit_initialized())
         {
-            // 128 bytes hold 32 function pointers at 4 bytes each (32 * 4 = 128), matching __exit_list_size_m.
-            // Begin equal to end means the list is empty.
-            IntPtr x = Marshal.AllocHGlobal(128);
-            __onexitbegin_m = (void**)x.ToPointer();
+            // 128 bytes hold 32 function pointers at 4 bytes each (32 * 4 = 128), matching
+            // __exit_list_size_m. Begin equal to end means the list is empty.
+            __onexitbegin_m = (void**)Marshal.AllocHGlobal(128).ToPointer();
             __onexitend_m = __onexitbegin_m;
-            __exit_list_size_m = (uint)32;
-            x2 = 1;
+            __exit_list_size_m = 32;
+            result = 1;
         }
         // This returns 1 only when the atexit setup reports initialized, otherwise 0.
-        return x2;
+        return result;
     }
 
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool x1 = true;
-        if (_initatexit_atexit_initialized() == x1)
+        if (_initatexit_atexit_initialized())
         {
-            IntPtr x = Marshal.AllocHGlobal(128);
-            __onexitbegin_app_domain = (void**)x.ToPointer();
+            __onexitbegin_app_domain = (void**)Marshal.AllocHGlobal(128).ToPointer();
             __onexitend_app_domain = __onexitbegin_app_domain;
-            __exit_list_size_app_domain = (uint)32;
+            __exit_list_size_app_domain = 32;
         }
         // Unlike _initatexit_m, this returns 1 whether or not the list was allocated.
-        return (int)1;
+        return 1;
     }
 
     /// <summary>
     /// The slot is zeroed before storeHandle runs. If storeHandle stores nothing,
-    /// getValueFromSafeArray reads the slot as empty and returns null.
+    /// getValueFromHandleSlot reads the slot as empty and returns null.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe void setValueToSafeArray(CrtImplementationDetails.HandleSlot* a, Object value)
+    internal static unsafe void setValueToHandleSlot(CrtImplementationDetails.HandleSlot* a, Object value)
     {
         *(uint*)a = 0;
         storeHandle(a, value);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ValueType getValueFromSafeArray(CrtImplementationDetails.HandleSlot* a)
+    internal static unsafe ValueType getValueFromHandleSlot(CrtImplementationDetails.HandleSlot* a)
     {
-        uint w = *(uint*)a;
+        uint handle = *(uint*)a;
         // A zero slot means no value was stored.
-        if (w != 0)
+        if (handle != 0)
         {
-            IntPtr wrapper = new IntPtr(w);
-            return (ValueType)GCHandle.FromIntPtr(wrapper).Target;
+            return (ValueType)GCHandle.FromIntPtr(new IntPtr(handle)).Target;
         }
         return null;
     }
@@ -358,12 +348,10 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe delegate*<void*> GetFunctionPointer(delegate*<void*> methodToken)
     {
-        IntPtr pfn;
         // The pointer value is taken as the metadata token of a method in this module and resolved
         // to its native entry point.
-        System.RuntimeMethodHandle handle = CurrentModuleHandle().ResolveMethodHandle((int)methodToken);
-        pfn = handle.GetFunctionPointer();
-        return (delegate*<void*>)pfn.ToPointer();
+        RuntimeMethodHandle handle = CurrentModuleHandle().ResolveMethodHandle((int)methodToken);
+        return (delegate*<void*>)handle.GetFunctionPointer().ToPointer();
     }
 }
 

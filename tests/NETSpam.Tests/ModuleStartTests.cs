@@ -45,7 +45,7 @@ namespace NETSpam.Tests
                 Module1._atexit_m_appdomain(&OnExitList);
                 object marker;
                 fixed (CrtImplementationDetails.HandleSlot* slot = &Module1.atexitInitialized)
-                    marker = Module1.getValueFromSafeArray(slot);
+                    marker = Module1.getValueFromHandleSlot(slot);
                 AppDomain.CurrentDomain.DomainUnload += (s, a) => recorder.Add("after unload: " + State()
                     + (Module1.__onexitbegin_app_domain == null && Module1.__onexitbegin_m == null ? " lists freed" : ""));
                 return state + " entries=" + entries + " marker=" + marker;
@@ -133,14 +133,14 @@ namespace NETSpam.Tests
         public unsafe void MessageHandleHoldsTheLastMessageUntilDestroyed()
         {
             MessageHandle message;
-            MessageHandle* handle = Module1.createM(&message);
+            MessageHandle* handle = Module1.createMessageHandle(&message);
 
             Assert.Null(Module1.getMessage(handle));
             Module1.resetMessage(handle, "first");
             Module1.resetMessage(handle, "second");
             Assert.Equal("second", Module1.getMessage(handle));
 
-            Module1.destroyM(handle);
+            Module1.destroyMessageHandle(handle);
             Assert.Equal(0, *(int*)handle);
             Assert.Throws<InvalidOperationException>(() => Module1.getMessage(handle));
         }
