@@ -14,7 +14,7 @@ namespace SPAM
             if (_pCIEIlluminant != null)
             {
                 Module1.abi(_pCIEIlluminant);
-                Module1.delete((void*)_pCIEIlluminant);
+                Module1.delete(_pCIEIlluminant);
                 _pCIEIlluminant = null;
             }
         }
@@ -32,7 +32,7 @@ namespace SPAM
             if (_pCIEObserver != null)
             {
                 Module1.zv(_pCIEObserver);
-                Module1.delete((void*)_pCIEObserver);
+                Module1.delete(_pCIEObserver);
                 _pCIEObserver = null;
             }
         }
@@ -50,7 +50,7 @@ namespace SPAM
             if (_pCIETestColorSample != null)
             {
                 Module1.abh(_pCIETestColorSample);
-                Module1.delete((void*)_pCIETestColorSample);
+                Module1.delete(_pCIETestColorSample);
                 _pCIETestColorSample = null;
             }
         }
@@ -68,7 +68,7 @@ namespace SPAM
             if (_pColorSpaceValue != null)
             {
                 Module1.vz((BaseJavaClass*)_pColorSpaceValue);
-                Module1.delete((void*)_pColorSpaceValue);
+                Module1.delete(_pColorSpaceValue);
                 _pColorSpaceValue = null;
             }
         }
@@ -86,7 +86,7 @@ namespace SPAM
             if (_pIntegrationMethod != null)
             {
                 Module1.vz((BaseJavaClass*)_pIntegrationMethod);
-                Module1.delete((void*)_pIntegrationMethod);
+                Module1.delete(_pIntegrationMethod);
                 _pIntegrationMethod = null;
             }
         }
@@ -104,7 +104,7 @@ namespace SPAM
             if (_pSpectrumPeak != null)
             {
                 Module1.vz((BaseJavaClass*)_pSpectrumPeak);
-                Module1.delete((void*)_pSpectrumPeak);
+                Module1.delete(_pSpectrumPeak);
                 _pSpectrumPeak = null;
             }
         }
@@ -122,7 +122,7 @@ namespace SPAM
             if (_pAdvancedAbsoluteIrradiance != null)
             {
                 Module1.vz((BaseJavaClass*)_pAdvancedAbsoluteIrradiance);
-                Module1.delete((void*)_pAdvancedAbsoluteIrradiance);
+                Module1.delete(_pAdvancedAbsoluteIrradiance);
                 _pAdvancedAbsoluteIrradiance = null;
             }
         }
@@ -140,7 +140,7 @@ namespace SPAM
             if (_pIlluminant != null)
             {
                 Module1.zw(_pIlluminant);
-                Module1.delete((void*)_pIlluminant);
+                Module1.delete(_pIlluminant);
                 _pIlluminant = null;
             }
         }

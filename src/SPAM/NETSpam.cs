@@ -369,61 +369,61 @@ namespace SPAM
         {
             CIEIlluminant* pTemp;
 
-            CIEIlluminant* pTemp2 = (CIEIlluminant*)(Module1.@new(1072u));
-            bool x1 = false;
+            CIEIlluminant* pBlock = (CIEIlluminant*)Module1.@new(1072u);
+            bool constructed = false;
             try
             {
                 // A null block skips abs and leaves the wrapped pointer null. Later calls receive
                 // that null.
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.abs(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.abs(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                // x1 is set on both branches, so it stays false only when abs throws. The raw
-                // block is then freed and the exception continues.
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                // constructed is set on both branches, so it stays false only when abs throws. The
+                // raw block is then freed and the exception continues.
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pCIEIlluminant = (CIEIlluminant*)pTemp;
+            _pCIEIlluminant = pTemp;
             // abt gets the new object and the caller's object only after the field has been set.
             Module1.abt(pTemp, pUnmanagedCIEIlluminant);
         }
 
         public unsafe CCoCIEIlluminant()
         {
-            CIEIlluminant* pTemp2 = (CIEIlluminant*)(Module1.@new(1072u));
-            bool x1 = false;
+            CIEIlluminant* pBlock = (CIEIlluminant*)Module1.@new(1072u);
+            bool constructed = false;
             CIEIlluminant* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.abs(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.abs(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pCIEIlluminant = (CIEIlluminant*)pTemp;
+            _pCIEIlluminant = pTemp;
         }
 
         public unsafe CIEIlluminant* getPointerToUnmanagedObject()
@@ -453,56 +453,56 @@ namespace SPAM
         {
             CIEObserver* pTemp;
 
-            CIEObserver* pTemp2 = (CIEObserver*)(Module1.@new(1076u));
-            bool x1 = false;
+            CIEObserver* pBlock = (CIEObserver*)Module1.@new(1076u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.acp(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.acp(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pCIEObserver = (CIEObserver*)pTemp;
+            _pCIEObserver = pTemp;
             Module1.acq(pTemp, pUnmanagedCIEObserver);
         }
 
         public unsafe CCoCIEObserver()
         {
-            CIEObserver* pTemp2 = (CIEObserver*)(Module1.@new(1076u));
-            bool x1 = false;
+            CIEObserver* pBlock = (CIEObserver*)Module1.@new(1076u);
+            bool constructed = false;
             CIEObserver* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.acp(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.acp(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pCIEObserver = (CIEObserver*)pTemp;
+            _pCIEObserver = pTemp;
         }
 
         public unsafe CIEObserver* getPointerToUnmanagedObject()
@@ -539,56 +539,56 @@ namespace SPAM
         {
             CIETestColorSample* pTemp;
 
-            CIETestColorSample* pTemp2 = (CIETestColorSample*)(Module1.@new(1044u));
-            bool x1 = false;
+            CIETestColorSample* pBlock = (CIETestColorSample*)Module1.@new(1044u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.acx(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.acx(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pCIETestColorSample = (CIETestColorSample*)pTemp;
+            _pCIETestColorSample = pTemp;
             Module1.acw(pTemp, pUnmanagedCIETestColorSample);
         }
 
         public unsafe CCoCIETestColorSample()
         {
-            CIETestColorSample* pTemp2 = (CIETestColorSample*)(Module1.@new(1044u));
-            bool x1 = false;
+            CIETestColorSample* pBlock = (CIETestColorSample*)Module1.@new(1044u);
+            bool constructed = false;
             CIETestColorSample* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.acx(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.acx(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pCIETestColorSample = (CIETestColorSample*)pTemp;
+            _pCIETestColorSample = pTemp;
         }
 
         public unsafe CIETestColorSample* getPointerToUnmanagedObject()
@@ -619,56 +619,56 @@ namespace SPAM
         {
             ColorSpaceValue* pTemp;
 
-            ColorSpaceValue* pTemp2 = (ColorSpaceValue*)(Module1.@new(1024u));
-            bool x1 = false;
+            ColorSpaceValue* pBlock = (ColorSpaceValue*)Module1.@new(1024u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.adr(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.adr(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pColorSpaceValue = (ColorSpaceValue*)pTemp;
+            _pColorSpaceValue = pTemp;
             Module1.adq(pTemp, pUnmanagedColorSpaceValue);
         }
 
         public unsafe CCoColorSpaceValue()
         {
-            ColorSpaceValue* pTemp2 = (ColorSpaceValue*)(Module1.@new(1024u));
-            bool x1 = false;
+            ColorSpaceValue* pBlock = (ColorSpaceValue*)Module1.@new(1024u);
+            bool constructed = false;
             ColorSpaceValue* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.adr(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.adr(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pColorSpaceValue = (ColorSpaceValue*)pTemp;
+            _pColorSpaceValue = pTemp;
         }
 
         public unsafe ColorSpaceValue* getPointerToUnmanagedObject()
@@ -694,56 +694,56 @@ namespace SPAM
         {
             IntegrationMethod* pTemp;
 
-            IntegrationMethod* pTemp2 = (IntegrationMethod*)(Module1.@new(1068u));
-            bool x1 = false;
+            IntegrationMethod* pBlock = (IntegrationMethod*)Module1.@new(1068u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.agv(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.agv(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pIntegrationMethod = (IntegrationMethod*)pTemp;
+            _pIntegrationMethod = pTemp;
             Module1.agu(pTemp, pUnmanagedIntegrationMethod);
         }
 
         public unsafe CCoIntegrationMethod()
         {
-            IntegrationMethod* pTemp2 = (IntegrationMethod*)(Module1.@new(1068u));
-            bool x1 = false;
+            IntegrationMethod* pBlock = (IntegrationMethod*)Module1.@new(1068u);
+            bool constructed = false;
             IntegrationMethod* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.agv(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.agv(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pIntegrationMethod = (IntegrationMethod*)pTemp;
+            _pIntegrationMethod = pTemp;
         }
 
         public unsafe IntegrationMethod* getPointerToUnmanagedObject()
@@ -759,8 +759,7 @@ namespace SPAM
         public unsafe short equals(CCoIntegrationMethod that)
         {
             // A null that throws NullReferenceException here, before ags is called.
-            IntegrationMethod* pTemp = that._pIntegrationMethod;
-            return Module1.ags(_pIntegrationMethod, pTemp);
+            return Module1.ags(_pIntegrationMethod, that._pIntegrationMethod);
         }
 
         public void Dispose()
@@ -782,56 +781,56 @@ namespace SPAM
         {
             SpectrumPeak* pTemp;
 
-            SpectrumPeak* pTemp2 = (SpectrumPeak*)(Module1.@new(1076u));
-            bool x1 = false;
+            SpectrumPeak* pBlock = (SpectrumPeak*)Module1.@new(1076u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.ajj(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.ajj(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pSpectrumPeak = (SpectrumPeak*)pTemp;
+            _pSpectrumPeak = pTemp;
             Module1.ajk(pTemp, pUnmanagedSpectrumPeak);
         }
 
         public unsafe CCoSpectrumPeak()
         {
-            SpectrumPeak* pTemp2 = (SpectrumPeak*)(Module1.@new(1076u));
-            bool x1 = false;
+            SpectrumPeak* pBlock = (SpectrumPeak*)Module1.@new(1076u);
+            bool constructed = false;
             SpectrumPeak* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.ajj(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.ajj(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pSpectrumPeak = (SpectrumPeak*)pTemp;
+            _pSpectrumPeak = pTemp;
         }
 
         public unsafe SpectrumPeak* getPointerToUnmanagedObject()
@@ -907,13 +906,13 @@ namespace PrineRia
 
             // A null managedArray throws NullReferenceException here, before anything is
             // allocated.
-            uint x0 = (uint)managedArray.GetLength(0);
-            uint x7;
-            // Counts up to 1073741823 are the largest whose byte size (x0 * 4) fits in a uint.
+            uint count = (uint)managedArray.GetLength(0);
+            uint size;
+            // Counts up to 1073741823 are the largest whose byte size (count * 4) fits in a uint.
             // Above that the request saturates at uint.MaxValue instead of wrapping: 1073741824
             // ints would wrap to 0 bytes. For 3 ints the request is 12 bytes.
-            if (x0 <= 1073741823u) x7 = (x0 << 2); else x7 = 4294967295u;
-            Int32* tempArray = (Int32*)(Module1.@new(x7));
+            if (count <= 1073741823u) size = (count << 2); else size = uint.MaxValue;
+            Int32* tempArray = (Int32*)Module1.@new(size);
 
             for (i = 0; i < managedArray.GetLength(0); ++i)
                 tempArray[i] = managedArray[i];
@@ -922,45 +921,45 @@ namespace PrineRia
             // The element count is passed here, not the byte count.
             Module1.akg(intArray, tempArray, managedArray.GetLength(0));
 
-            Module1.delete((void*)tempArray);
+            Module1.delete(tempArray);
         }
 
         public static unsafe void convertFromManagedArray(Int16[] managedArray, ShortArray* shortArray)
         {
             Int32 i;
 
-            uint x0 = (uint)managedArray.GetLength(0);
-            uint x7;
-            // The same clamp for 2-byte shorts. x0 <= 2147483647 keeps x0 * 2 within a uint, and 5
-            // shorts request 10 bytes.
-            if (x0 <= 2147483647u) x7 = (x0 << 1); else x7 = 4294967295u;
-            Int16* tempArray = (Int16*)(Module1.@new(x7));
+            uint count = (uint)managedArray.GetLength(0);
+            uint size;
+            // The same clamp for 2-byte shorts. count <= 2147483647 keeps count * 2 within a uint,
+            // and 5 shorts request 10 bytes.
+            if (count <= 2147483647u) size = (count << 1); else size = uint.MaxValue;
+            Int16* tempArray = (Int16*)Module1.@new(size);
 
             for (i = 0; i < managedArray.GetLength(0); ++i)
                 tempArray[i] = managedArray[i];
 
             Module1.akh(shortArray, tempArray, managedArray.GetLength(0));
 
-            Module1.delete((void*)tempArray);
+            Module1.delete(tempArray);
         }
 
         public static unsafe void convertFromManagedArray(Double[] managedArray, DoubleArray* doubleArray)
         {
             Int32 i;
 
-            uint x0 = (uint)managedArray.GetLength(0);
-            uint x7;
-            // The same clamp for 8-byte doubles. x0 <= 536870911 keeps x0 * 8 within a uint; 4
-            // doubles request 32 bytes, and 536870912 would wrap to 0.
-            if (x0 <= 536870911u) x7 = (x0 << 3); else x7 = 4294967295u;
-            Double* tempArray = (Double*)(Module1.@new(x7));
+            uint count = (uint)managedArray.GetLength(0);
+            uint size;
+            // The same clamp for 8-byte doubles. count <= 536870911 keeps count * 8 within a uint;
+            // 4 doubles request 32 bytes, and 536870912 would wrap to 0.
+            if (count <= 536870911u) size = (count << 3); else size = uint.MaxValue;
+            Double* tempArray = (Double*)Module1.@new(size);
 
             for (i = 0; i < managedArray.GetLength(0); ++i)
                 tempArray[i] = managedArray[i];
 
             Module1.aki(doubleArray, tempArray, managedArray.GetLength(0));
 
-            Module1.delete((void*)tempArray);
+            Module1.delete(tempArray);
         }
 
         public static unsafe void convertFromManagedArray(SByte[] managedArray, CharArray* charArray)
@@ -976,7 +975,7 @@ namespace PrineRia
 
             Module1.akj(charArray, tempArray, managedArray.GetLength(0));
 
-            Module1.delete((void*)tempArray);
+            Module1.delete(tempArray);
         }
 
         public static unsafe void convertFromManagedString(String managedString, JString* jstring)
@@ -1004,56 +1003,56 @@ namespace SPAM
         {
             AdvancedAbsoluteIrradiance* pTemp;
 
-            AdvancedAbsoluteIrradiance* pTemp2 = (AdvancedAbsoluteIrradiance*)(Module1.@new(1044u));
-            bool x1 = false;
+            AdvancedAbsoluteIrradiance* pBlock = (AdvancedAbsoluteIrradiance*)Module1.@new(1044u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.vy(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.vy(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pAdvancedAbsoluteIrradiance = (AdvancedAbsoluteIrradiance*)pTemp;
+            _pAdvancedAbsoluteIrradiance = pTemp;
             Module1.vx(pTemp, pUnmanagedAdvancedAbsoluteIrradiance);
         }
 
         public unsafe CCoAdvancedAbsoluteIrradiance()
         {
-            AdvancedAbsoluteIrradiance* pTemp2 = (AdvancedAbsoluteIrradiance*)(Module1.@new(1044u));
-            bool x1 = false;
+            AdvancedAbsoluteIrradiance* pBlock = (AdvancedAbsoluteIrradiance*)Module1.@new(1044u);
+            bool constructed = false;
             AdvancedAbsoluteIrradiance* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.vy(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.vy(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pAdvancedAbsoluteIrradiance = (AdvancedAbsoluteIrradiance*)pTemp;
+            _pAdvancedAbsoluteIrradiance = pTemp;
         }
 
         public unsafe AdvancedAbsoluteIrradiance* getPointerToUnmanagedObject()
@@ -1082,56 +1081,56 @@ namespace SPAM
         {
             Illuminant* pTemp;
 
-            Illuminant* pTemp2 = (Illuminant*)(Module1.@new(1060u));
-            bool x1 = false;
+            Illuminant* pBlock = (Illuminant*)Module1.@new(1060u);
+            bool constructed = false;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.agn(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.agn(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pIlluminant = (Illuminant*)pTemp;
+            _pIlluminant = pTemp;
             Module1.ago(pTemp, pUnmanagedIlluminant);
         }
 
         public unsafe CCoIlluminant()
         {
-            Illuminant* pTemp2 = (Illuminant*)(Module1.@new(1060u));
-            bool x1 = false;
+            Illuminant* pBlock = (Illuminant*)Module1.@new(1060u);
+            bool constructed = false;
             Illuminant* pTemp;
             try
             {
-                if (pTemp2 != null)
+                if (pBlock != null)
                 {
-                    pTemp = Module1.agn(pTemp2);
-                    x1 = true;
+                    pTemp = Module1.agn(pBlock);
+                    constructed = true;
                 }
                 else
                 {
                     pTemp = null;
-                    x1 = true;
+                    constructed = true;
                 }
             }
             finally
             {
-                if (!x1)
-                    Module1.delete((void*)pTemp2);
+                if (!constructed)
+                    Module1.delete(pBlock);
             }
 
-            _pIlluminant = (Illuminant*)pTemp;
+            _pIlluminant = pTemp;
         }
 
         public unsafe Illuminant* getPointerToUnmanagedObject()
